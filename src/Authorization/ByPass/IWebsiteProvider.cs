@@ -1,0 +1,7 @@
+namespace Lantevan.Lss.Logic.Authorization.ByPass
+{
+	public interface IWebsiteProvider
+	{
+		Website GetCurrentWebsite();
+	}
+}

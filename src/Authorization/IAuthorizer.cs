@@ -1,0 +1,9 @@
+using Lantevan.Lss.Logic.Documents;
+
+namespace Lantevan.Lss.Logic.Authorization
+{
+	public interface IAuthorizer
+	{
+		AuthorizationInfo Authorize(Document document);
+	}
+}

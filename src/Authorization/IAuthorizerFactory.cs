@@ -1,0 +1,9 @@
+using Lantevan.Lss.Logic.Documents;
+
+namespace Lantevan.Lss.Logic.Authorization
+{
+	public interface IAuthorizerFactory
+	{
+		IAuthorizer CreateAuthorizer(Document document);
+	}
+}

@@ -1,0 +1,7 @@
+namespace Lantevan.Lss.Logic.Cryptography
+{
+	public interface ISigner
+	{
+		byte[] Sign(SignatureParameters signatureParameters);
+	}
+}

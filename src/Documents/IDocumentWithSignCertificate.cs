@@ -1,0 +1,7 @@
+namespace Lantevan.Lss.Logic.Documents
+{
+	public interface IDocumentWithSignCertificate
+	{
+		string SignCertificateBase64 { get; }
+	}
+}

@@ -1,0 +1,8 @@
+namespace Lantevan.Lss.Logic
+{
+	public interface IOperationAccessor
+	{
+		void DenyAccess();
+		void GrantAccess();
+	}
+}
