@@ -19,8 +19,7 @@ namespace Lantevan.Lss.Logic.Authorization.ByPass
 
 		public Website(string host)
 		{
-			// The name passed for the error message differs from the parameter name.
-			host.AssertNotNullOrWhiteSpace("baseAddress");
+			host.AssertNotNullOrWhiteSpace("host");
 			Host = host;
 		}
 

@@ -1,0 +1,6 @@
+namespace Lantevan.Lss.Contracts.Model
+{
+	public class SignatureVerificationInfo
+	{
+	}
+}

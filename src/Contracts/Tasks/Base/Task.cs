@@ -1,0 +1,6 @@
+namespace Lantevan.Lss.Contracts.Tasks.Base
+{
+	public class Task
+	{
+	}
+}

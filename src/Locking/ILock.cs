@@ -1,0 +1,6 @@
+namespace Lantevan.Lss.Logic.Locking
+{
+	public interface ILock
+	{
+	}
+}
