@@ -14,5 +14,5 @@ namespace Lantevan.Lss.Logic
 		public ICryptoProvider CryptoProvider { get; set; }
 		public string Subject { get; set; }
 		public string Pin { get; set; }
-	};
+	}
 }

@@ -1,4 +1,3 @@
-using System;
 using Lantevan.Lss.Common.Extensions;
 
 namespace Lantevan.Lss.Logic.Authorization.ByPass
